@@ -1,0 +1,8 @@
+namespace Gallerio.Tempora.DomainModel.Timetables;
+
+/// <summary>
+/// The TimetableType of a Timetable2.
+/// </summary>
+public enum TimetableType
+{
+}
