@@ -11,7 +11,7 @@ namespace Gallerio.Tempora.Metadata.Companies {
 
 
     protected override void BuildFieldDescriptors() {
-      AddFields(
+      AddFields<EmployeeTask2>(
         new FieldDescriptor("Id"),
         new FieldDescriptor("Code"),
         new FieldDescriptor("Name")
