@@ -1,4 +1,9 @@
+using Gallerio.Tempora.DomainModel.Attendance;
 using Gallerio.Tempora.DomainModel.Timetables;
+using Gallerio.Tempora.Resources;
+
+// The catalogue is static and its dictionaries have no locking, so tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Gallerio.Tempora.Metadata.Tests;
 
@@ -25,5 +30,41 @@ public class CatalogueTests
         Assert.Equal(new[] { "Name" }, fields.Values.Where(f => f.SortOrder == 0 && f.SortAscending).Select(f => f.Name));
         Assert.Equal("Custom computation profile", fields["IdCustomComputationProfile"].Title);
         Assert.Equal("Timetable type", fields["TimetableType"].Title);
+    }
+
+    [Fact]
+    public void LookupGivesOneInstancePerEntityTypeAndThrowsForAnUnknownOne()
+    {
+        var descriptor = TableDescriptorsStaticCatalogue.GetTableDescriptor(typeof(Holiday2));
+
+        Assert.Same(descriptor, TableDescriptorsStaticCatalogue.GetTableDescriptor<Holiday2>());
+        Assert.Same(descriptor, TableDescriptorsStaticCatalogue.GetTableDescriptor(typeof(Holiday2)));
+        var error = Assert.Throws<InvalidOperationException>(() => TableDescriptorsStaticCatalogue.GetTableDescriptor<FieldDescriptor>());
+        Assert.Contains(nameof(FieldDescriptor), error.Message);
+    }
+
+    [Fact]
+    public void EveryShippedDescriptorBuildsWithAnIdASortKeyAndATitleForEachField()
+    {
+        var descriptorTypes = typeof(TableDescriptorsStaticCatalogue).Assembly.GetTypes()
+            .Where(t => t.BaseType is { IsGenericType: true } b && b.GetGenericTypeDefinition() == typeof(TableDescriptor<>))
+            .ToList();
+
+        Assert.Equal(57, descriptorTypes.Count);
+        foreach (var descriptorType in descriptorTypes)
+        {
+            var descriptor = TableDescriptorsStaticCatalogue.GetTableDescriptor(descriptorType.BaseType.GenericTypeArguments[0]);
+            descriptor.Build();
+            var prefix = char.ToUpperInvariant(descriptor.Name[0]) + descriptor.Name[1..] + "_";
+
+            Assert.IsType(descriptorType, descriptor);
+            Assert.Equal(FieldDataType.Id, descriptor.Fields.Single(f => f.Name == "Id").DataType);
+            Assert.Single(descriptor.Fields, f => f.SortOrder == 0);
+            foreach (var field in descriptor.Fields)
+            {
+                var title = DataStrings.ResourceManager.GetString(prefix + field.Name);
+                Assert.True(title != null && title == field.Title, prefix + field.Name);
+            }
+        }
     }
 }

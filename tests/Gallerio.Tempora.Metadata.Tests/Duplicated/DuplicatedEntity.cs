@@ -1,0 +1,5 @@
+namespace Gallerio.Tempora.Metadata.Tests.Duplicated;
+
+public class DuplicatedEntity
+{
+}

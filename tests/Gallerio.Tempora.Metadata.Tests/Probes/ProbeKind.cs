@@ -1,0 +1,5 @@
+namespace Gallerio.Tempora.Metadata.Tests.Probes;
+
+public enum ProbeKind
+{
+}

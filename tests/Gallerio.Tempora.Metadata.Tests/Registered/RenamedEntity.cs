@@ -1,0 +1,5 @@
+namespace Gallerio.Tempora.Metadata.Tests.Registered;
+
+public class RenamedEntity
+{
+}
