@@ -1,6 +1,7 @@
 using Gallerio.Tempora.DomainModel.Attendance;
 using Gallerio.Tempora.DomainModel.Timetables;
 using Gallerio.Tempora.Resources;
+using Tempora.Commons.Util;
 
 // The catalogue is static and its dictionaries have no locking, so tests run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -55,7 +56,7 @@ public class CatalogueTests
         {
             var descriptor = TableDescriptorsStaticCatalogue.GetTableDescriptor(descriptorType.BaseType.GenericTypeArguments[0]);
             descriptor.Build();
-            var prefix = char.ToUpperInvariant(descriptor.Name[0]) + descriptor.Name[1..] + "_";
+            var prefix = UtilFormat.ToUpperFirst(descriptor.Name) + "_";
 
             Assert.IsType(descriptorType, descriptor);
             Assert.Equal(FieldDataType.Id, descriptor.Fields.Single(f => f.Name == "Id").DataType);
