@@ -12,7 +12,7 @@ namespace Gallerio.Tempora.Metadata.Attendance {
 
 
     protected override void BuildFieldDescriptors() {
-      AddFields<BaseVoice2>(
+      AddFields<ClockingCustomFormat2>(
         new FieldDescriptor("Id"),
         new FieldDescriptor("Description"),
         new FieldDescriptor("CanteenClockingFormat"),
