@@ -194,9 +194,10 @@ public abstract class TableDescriptor<TEntity> : ITableDescriptor
 
         foreach (var field in _fields.Values)
         {
-            // A title set explicitly to something other than the name is kept; otherwise a missing
-            // resource falls back to the raw field name.
-            if (string.IsNullOrWhiteSpace(field.Title) || field.Title == field.Name)
+            // A title set explicitly to something other than the name (as given, before AddFields
+            // upper-cased its first letter) is kept; otherwise a missing resource falls back to the
+            // raw field name.
+            if (string.IsNullOrWhiteSpace(field.Title) || UtilFormat.ToUpperFirst(field.Title) == field.Name)
             {
                 field.Title = DataStrings.ResourceManager.GetString(translationPrefix + "_" + UtilFormat.ToUpperFirst(field.Name)) ?? field.Name;
             }

@@ -75,12 +75,13 @@ public class RulesTests
             new FieldDescriptor("Id", "Key"),
             new FieldDescriptor("IdAbsenceVoice", " "),
             new FieldDescriptor("IdCustomComputationProfile"),
+            new FieldDescriptor("idOvertimeVoice"),
             new FieldDescriptor("Missing")));
 
         descriptor.Build();
         descriptor.Build();
 
         Assert.Equal(1, descriptor.BuildCalls);
-        Assert.Equal(new[] { "Key", "Absence voice", "Custom computation profile", "Missing" }, descriptor.Fields.Select(f => f.Title));
+        Assert.Equal(new[] { "Key", "Absence voice", "Custom computation profile", "Overtime voice", "Missing" }, descriptor.Fields.Select(f => f.Title));
     }
 }
