@@ -141,7 +141,7 @@ public static class TableDescriptorsStaticCatalogue
             throw new InvalidOperationException($"It was not possible to build an instance of type {nameof(ITableDescriptor)} for the descriptor: {descriptorType.Name}");
         }
 
-        return instance!;
+        return instance;
     }
 
     private static void RegisterDescriptor(Type entityType, Type descriptorType)
